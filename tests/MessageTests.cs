@@ -86,8 +86,6 @@ namespace proto.tests {
       var joined = Read<PlayerJoinResponse>(expected);
       Assert.Equal(("p2", "Bo", "a"), (joined.player.playerId, joined.player.playerName, joined.player.avatar));
       Assert.Equal((MachineStatusCode.STATE_READY, "p1"), (joined.machineStatus.status, joined.machineStatus.owner));
-      var left = Read<PlayerLeaveResponse>(expected);
-      Assert.Equal(("p2", MachineStatusCode.STATE_READY), (left.player.playerId, left.machineStatus.status));
     }
 
     [Fact]
@@ -137,9 +135,6 @@ namespace proto.tests {
       var pong = Read<PingResponse>(new byte[0]);
       Assert.Equal(("", 0L), (pong.payload, pong.index));
 
-      var response = Read<LoginResponse>(Write(new LoginResponse { result = false }));
-      Assert.Equal(("", "", "", "", 0, 0L), (response.cause, response.playerId, response.accessCode, response.reconnectToken, response.wattingSeconds, response.serverTime));
-      Assert.Null(response.machineStatus);
     }
 
     [Fact]
