@@ -134,7 +134,6 @@ namespace proto.tests {
       Assert.Empty(Write(new PingRequest { index = 0 }));
       var pong = Read<PingResponse>(new byte[0]);
       Assert.Equal(("", 0L), (pong.payload, pong.index));
-
     }
 
     [Fact]
