@@ -51,9 +51,9 @@ namespace proto.tests {
 
     [Fact]
     public void Pause_and_resume_carry_reason_player_and_machine_state() {
-      var pause = new MessagePauseRequest { status = PauseStatusCode.STATUS_INTERRUPT };
-      Assert.Equal(new byte[] { 0x08, 2 }, Write(pause));
-      Assert.Equal(PauseStatusCode.STATUS_INTERRUPT, Read<MessagePauseRequest>(Write(pause)).status);
+      var pauseBytes = Write(new MessagePauseRequest { status = PauseStatusCode.STATUS_INTERRUPT });
+      Assert.Equal(new byte[] { 0x08, 2 }, pauseBytes);
+      Assert.Equal(PauseStatusCode.STATUS_INTERRUPT, Read<MessagePauseRequest>(pauseBytes).status);
 
       var paused = new MessagePauseResponse {
         status = PauseStatusCode.STATUS_MAINMENU, player = new PlayerInfo { playerId = "p1" },
