@@ -15,7 +15,7 @@ namespace proto.msg_ingame {
       set { _frame = value; }
     }
     /// <summary>
-    /// Left null when no snapshot is sent; an empty array and null both come back as null here.
+    /// Left null when no snapshot is sent; an empty array is written and comes back empty.
     /// </summary>
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = @"state", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]

@@ -2,7 +2,7 @@ namespace proto.msg_system {
   using pro = global::ProtoBuf;
   using scg = global::System.Collections.Generic;
   /// <summary>
-  /// The first message a client sends; accessCode must be set or serialization fails.
+  /// The first message a client sends; accessCode is its one required field.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"LoginRequest")]
   public class LoginRequest : pro::IExtensible {
@@ -13,8 +13,8 @@ namespace proto.msg_system {
     private string _gameId = "";
     private int _version;
     /// <summary>
-    /// Required, so a null accessCode makes protobuf-net throw on write and a missing one throws on
-    /// read.
+    /// Required, but protobuf-net does not check it: a null accessCode is left out on write and a
+    /// missing one reads as null.
     /// </summary>
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"accessCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string accessCode {

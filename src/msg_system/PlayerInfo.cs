@@ -7,13 +7,13 @@ namespace proto.msg_system {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"PlayerInfo")]
   public class PlayerInfo : pro::IExtensible {
     /// <summary>
-    /// No initial value, so it must be set before writing or serialization throws.
+    /// No initial value, so it stays null, and is left out on write, until set.
     /// </summary>
     private string _playerId;
     private string _playerName = "";
     private string _avatar = "";
     /// <summary>
-    /// Required field: a message missing it fails to deserialize.
+    /// Required field, though a message missing it still deserializes, with playerId null.
     /// </summary>
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string playerId {
